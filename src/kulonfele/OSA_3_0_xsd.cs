@@ -785,4 +785,651 @@ namespace navonline30 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
 	public class GeneralErrorHeaderResponse : GeneralErrorHeaderResponseType {
 	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data", IsNullable=false)]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class InvoiceData {
+		
+		private string invoiceNumberField;
+		
+		private System.DateTime invoiceIssueDateField;
+		
+		private InvoiceMainType invoiceMainField;
+		
+		public string invoiceNumber {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceNumberField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceNumberField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+		public System.DateTime invoiceIssueDate {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceIssueDateField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceIssueDateField = value;
+			}
+		}
+		
+		public InvoiceMainType invoiceMain {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceMainField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceMainField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class InvoiceMainType {
+		
+		private InvoiceType invoiceField;
+		
+		public InvoiceType invoice {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class InvoiceType {
+		
+		private InvoiceHeadType invoiceHeadField;
+		
+		private LinesType invoiceLinesField;
+		
+		public InvoiceHeadType invoiceHead {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceHeadField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceHeadField = value;
+			}
+		}
+		
+		public LinesType invoiceLines {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.invoiceLinesField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.invoiceLinesField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class LineType {
+		
+		private string lineNumberField;
+		
+		private string lineDescriptionField;
+		
+		private decimal quantityField;
+		
+		private UnitOfMeasureType unitOfMeasureField;
+		
+		private decimal unitPriceField;
+		
+		public string lineNumber {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.lineNumberField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.lineNumberField = value;
+			}
+		}
+		
+		public string lineDescription {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.lineDescriptionField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.lineDescriptionField = value;
+			}
+		}
+		
+		public decimal quantity {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.quantityField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.quantityField = value;
+			}
+		}
+		
+		public UnitOfMeasureType unitOfMeasure {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.unitOfMeasureField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.unitOfMeasureField = value;
+			}
+		}
+		
+		public decimal unitPrice {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.unitPriceField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.unitPriceField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/base")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class TaxNumberType {
+		
+		private string taxpayerIdField;
+		
+		private string vatCodeField;
+		
+		private string countyCodeField;
+		
+		public string taxpayerId {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.taxpayerIdField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.taxpayerIdField = value;
+			}
+		}
+		
+		public string vatCode {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.vatCodeField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.vatCodeField = value;
+			}
+		}
+		
+		public string countyCode {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.countyCodeField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.countyCodeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class CustomerTaxNumberType : TaxNumberType {
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/base")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class AddressType {
+		
+		private SimpleAddressType simpleAddressField;
+		
+		public SimpleAddressType simpleAddress {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.simpleAddressField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.simpleAddressField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/base")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class SimpleAddressType {
+		
+		private string countryCodeField;
+		
+		private string postalCodeField;
+		
+		private string cityField;
+		
+		private string additionalAddressDetailField;
+		
+		public string countryCode {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.countryCodeField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.countryCodeField = value;
+			}
+		}
+		
+		public string postalCode {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.postalCodeField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.postalCodeField = value;
+			}
+		}
+		
+		public string city {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.cityField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.cityField = value;
+			}
+		}
+		
+		public string additionalAddressDetail {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.additionalAddressDetailField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.additionalAddressDetailField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class VatRateType {
+		
+		private object ItemField;
+		
+		private ItemChoiceType2 ItemElementNameField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("marginSchemeIndicator", typeof(MarginSchemeType))]
+		[System.Xml.Serialization.XmlElementAttribute("vatDomesticReverseCharge", typeof(string))]
+		[System.Xml.Serialization.XmlElementAttribute("vatExemption", typeof(DetailedReasonType))]
+		[System.Xml.Serialization.XmlElementAttribute("vatOutOfScope", typeof(DetailedReasonType))]
+		[System.Xml.Serialization.XmlElementAttribute("vatPercentage", typeof(decimal))]
+		[System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+		public object Item {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.ItemField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.ItemField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public ItemChoiceType2 ItemElementName {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.ItemElementNameField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.ItemElementNameField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class DetailedReasonType {
+		
+		private string caseField;
+		
+		private string reasonField;
+		
+		public string @case {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.caseField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.caseField = value;
+			}
+		}
+		
+		public string reason {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get {
+				return this.reasonField;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set {
+				this.reasonField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class ConventionalInvoiceInfoType {
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class AdditionalDataType {
+	}
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/NTCA/1.0/common")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	public class GeneralErrorHeaderResponseType {
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum InvoiceCategoryType {
+		
+		/// <remarks/>
+		NORMAL,
+		
+		/// <remarks/>
+		SIMPLIFIED,
+		
+		/// <remarks/>
+		AGGREGATE,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum PaymentMethodType {
+		
+		/// <remarks/>
+		TRANSFER,
+		
+		/// <remarks/>
+		CASH,
+		
+		/// <remarks/>
+		CARD,
+		
+		/// <remarks/>
+		VOUCHER,
+		
+		/// <remarks/>
+		OTHER,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum InvoiceAppearanceType {
+		
+		/// <remarks/>
+		PAPER,
+		
+		/// <remarks/>
+		ELECTRONIC,
+		
+		/// <remarks/>
+		EDI,
+		
+		/// <remarks/>
+		UNKNOWN,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum CustomerVatStatusType {
+		
+		/// <remarks/>
+		DOMESTIC,
+		
+		/// <remarks/>
+		OTHER,
+		
+		/// <remarks/>
+		PRIVATE_PERSON,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum MarginSchemeType {
+		
+		/// <remarks/>
+		TRAVEL_AGENCY,
+		
+		/// <remarks/>
+		SECOND_HAND,
+		
+		/// <remarks/>
+		ARTWORK,
+		
+		/// <remarks/>
+		ANTIQUES,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum ProductCodeCategoryType {
+		
+		/// <remarks/>
+		VTSZ,
+		
+		/// <remarks/>
+		SZJ,
+		
+		/// <remarks/>
+		KN,
+		
+		/// <remarks/>
+		AHK,
+		
+		/// <remarks/>
+		CSK,
+		
+		/// <remarks/>
+		KT,
+		
+		/// <remarks/>
+		EJ,
+		
+		/// <remarks/>
+		TESZOR,
+		
+		/// <remarks/>
+		OWN,
+		
+		/// <remarks/>
+		OTHER,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data")]
+	public enum UnitOfMeasureType {
+		
+		/// <remarks/>
+		PIECE,
+		
+		/// <remarks/>
+		KILOGRAM,
+		
+		/// <remarks/>
+		TON,
+		
+		/// <remarks/>
+		KWH,
+		
+		/// <remarks/>
+		DAY,
+		
+		/// <remarks/>
+		HOUR,
+		
+		/// <remarks/>
+		MINUTE,
+		
+		/// <remarks/>
+		MONTH,
+		
+		/// <remarks/>
+		LITER,
+		
+		/// <remarks/>
+		KILOMETER,
+		
+		/// <remarks/>
+		CUBIC_METER,
+		
+		/// <remarks/>
+		METER,
+		
+		/// <remarks/>
+		LINEAR_METER,
+		
+		/// <remarks/>
+		CARTON,
+		
+		/// <remarks/>
+		PACK,
+		
+		/// <remarks/>
+		OWN,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data", IncludeInSchema=false)]
+	public enum ItemChoiceType {
+		
+		/// <remarks/>
+		communityVatNumber,
+		
+		/// <remarks/>
+		customerTaxNumber,
+		
+		/// <remarks/>
+		thirdStateTaxId,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/3.0/data", IncludeInSchema=false)]
+	public enum ItemChoiceType2 {
+		
+		/// <remarks/>
+		vatPercentage,
+		
+		/// <remarks/>
+		vatExemption,
+		
+		/// <remarks/>
+		vatOutOfScope,
+		
+		/// <remarks/>
+		vatDomesticReverseCharge,
+		
+		/// <remarks/>
+		marginSchemeIndicator,
+	}
 }
