@@ -524,6 +524,7 @@ namespace navonline
             rq.invoiceNumberQuery = new QueryInvoiceCheckRequestInvoiceNumberQuery();
             rq.invoiceNumberQuery.invoiceNumber = bszam;
             rq.invoiceNumberQuery.invoiceDirection = @bound;
+            rq.invoiceNumberQuery.supplierTaxNumber = asz;
             System.Xml.XmlWriterSettings xmlsettings = new System.Xml.XmlWriterSettings();
             xmlsettings.Indent = true;
             System.Xml.Serialization.XmlSerializerNamespaces names = new System.Xml.Serialization.XmlSerializerNamespaces();
