@@ -1115,9 +1115,9 @@ namespace navonline30 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
 	public class VatRateType {
 		
-		private object ItemField;
+		private object itemField;
 		
-		private ItemChoiceType2 ItemElementNameField;
+		private ItemChoiceType2 itemElementNameField;
 		
 		[System.Xml.Serialization.XmlElementAttribute("marginSchemeIndicator", typeof(MarginSchemeType))]
 		[System.Xml.Serialization.XmlElementAttribute("vatDomesticReverseCharge", typeof(string))]
@@ -1128,11 +1128,11 @@ namespace navonline30 {
 		public object Item {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return this.ItemField;
+				return this.itemField;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				this.ItemField = value;
+				this.itemField = value;
 			}
 		}
 		
@@ -1140,11 +1140,11 @@ namespace navonline30 {
 		public ItemChoiceType2 ItemElementName {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return this.ItemElementNameField;
+				return this.itemElementNameField;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				this.ItemElementNameField = value;
+				this.itemElementNameField = value;
 			}
 		}
 	}
