@@ -15,6 +15,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using navonline;
 using navonline.taxresponse;
+using vskalmarcommon;
 
 namespace navapi
 {
@@ -233,8 +234,8 @@ namespace navapi
                 invoices.Add(new Invoice
                 {
                     Number = number, Operation = op.invoiceOperation, IssueDate = issueDate,
-                    SupplierTaxNumber = Eight(Find(root, "supplierTaxNumber", "taxpayerId")), SupplierName = Find(root, "supplierName"),
-                    CustomerTaxNumber = Eight(Find(root, "customerTaxNumber", "taxpayerId")), CustomerName = Find(root, "customerName"),
+                    SupplierTaxNumber = Find(root, "supplierTaxNumber", "taxpayerId").SafeSubstring(0, 8), SupplierName = Find(root, "supplierName"),
+                    CustomerTaxNumber = Find(root, "customerTaxNumber", "taxpayerId").SafeSubstring(0, 8), CustomerName = Find(root, "customerName"),
                     Data = op.invoiceData, Compressed = compressed, Version = root.NamespaceURI.Contains("/2.0/") ? "2.0" : "3.0",
                     TransactionId = trid, Index = op.index, InsDate = DateTime.UtcNow, Login = login,
                 });
@@ -267,7 +268,7 @@ namespace navapi
 
         object QueryTaxpayer(string taxNumber)
         {
-            var found = taxpayers.FirstOrDefault(t => t.Id == Eight(taxNumber));
+            var found = taxpayers.FirstOrDefault(t => t.Id == taxNumber.SafeSubstring(0, 8));
             return new QueryTaxpayerResponse
             {
                 result = new result { funcCode = "OK" },
@@ -310,7 +311,7 @@ namespace navapi
         {
             return invoices.LastOrDefault(i => i.Number == number && (direction == "OUTBOUND"
                 ? i.SupplierTaxNumber == tp.Id
-                : i.CustomerTaxNumber == tp.Id && i.SupplierTaxNumber == Eight(supplierTaxNumber)));
+                : i.CustomerTaxNumber == tp.Id && i.SupplierTaxNumber == supplierTaxNumber.SafeSubstring(0, 8)));
         }
 
         /// <summary>The text of the first element along the path of local names, in any namespace.</summary>
@@ -320,8 +321,6 @@ namespace navapi
                 e = e?.GetElementsByTagName(name, "*").OfType<XmlElement>().FirstOrDefault();
             return e?.InnerText;
         }
-
-        static string Eight(string taxNumber) => taxNumber != null && taxNumber.Length > 8 ? taxNumber.Substring(0, 8) : taxNumber;
 
         static string Sha3(string s) => Convert.ToHexString(SHA3_512.HashData(Encoding.UTF8.GetBytes(s)));
 
