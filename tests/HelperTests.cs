@@ -40,6 +40,10 @@ namespace navonline.Tests
             Assert.Equal(navonline30.ItemChoiceType2.vatOutOfScope, outOfScope.ItemElementName);
             Assert.Equal("EUFAD38", ((navonline30.DetailedReasonType)outOfScope.Item).@case);
 
+            var labour = Vat(0, 0, 6, "munkaer=6");
+            Assert.Equal(navonline30.ItemChoiceType2.vatOutOfScope, labour.ItemElementName);
+            Assert.Equal("EUFAD37", ((navonline30.DetailedReasonType)labour.Item).@case);
+
             var reverse = Vat(3, 27, 9);
             Assert.Equal(navonline30.ItemChoiceType2.vatDomesticReverseCharge, reverse.ItemElementName);
 

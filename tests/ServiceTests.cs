@@ -93,6 +93,13 @@ namespace navonline.Tests
             Assert.True(client.GetToken(), client.LastError);
             Assert.Matches("^[0-9a-f]{32}$", client.token);
 
+            // an instance used a while after it was built stamps the request with the time it is sent
+            System.Threading.Thread.Sleep(1100);
+            DateTime sent = DateTime.UtcNow;
+            Assert.True(client.GetToken(), client.LastError);
+            string stamp = System.Text.RegularExpressions.Regex.Match(client.request, "timestamp>([^<]+)<").Groups[1].Value;
+            Assert.True(DateTimeOffset.Parse(stamp).UtcDateTime > sent.AddSeconds(-1), stamp);
+
             var wrong = Supplier();
             wrong.password = "wrong";
             Assert.False(wrong.GetToken());

@@ -86,7 +86,10 @@ namespace navonline
             if(obj is Guid)
                 return _guid.Equals((Guid)obj);
             if(obj is string)
-                return _guid.Equals(((ShortGuid)(string)obj)._guid);
+            {
+                try { return _guid.Equals(((ShortGuid)(string)obj)._guid); }
+                catch (System.Exception) { return false; }
+            }
             return false;
         }
 

@@ -680,7 +680,7 @@ namespace navonline
                 drt.@case = "EUFAD37";
                 drt.reason = "90/H. § (1) bek.";
                 vat.Item = drt;
-                vat.ItemElementName = navonline30.ItemChoiceType2.vatExemption;
+                vat.ItemElementName = navonline30.ItemChoiceType2.vatOutOfScope;
             }
             else if (eutip == 3)
             {
@@ -754,7 +754,7 @@ namespace navonline
         /// Xml dokumentum formázása
         /// </summary>
         /// <param name="xml">Xml</param>
-        /// <returns>Formázott XML</returns>
+        /// <returns>Formázott XML, ha a szöveg nem XML, akkor változatlanul</returns>
         string FormatXml(string xml)
         {
             string xmlString = "";
@@ -777,6 +777,7 @@ namespace navonline
             }
             catch (System.Exception)
             {
+                xmlString = xml;
             }
             return xmlString;
         }
@@ -788,6 +789,7 @@ namespace navonline
             var guid = System.Guid.NewGuid();
             var shortGuid = (ShortGuid)guid;
             this.requestId = shortGuid.Value.Replace("-","");
+            this.timeStamp = System.DateTime.UtcNow;
         }
         /// <summary>
         /// A post művelet végrehajtása
@@ -829,6 +831,7 @@ namespace navonline
             {
                 Stream newStream = request.GetRequestStream();
                 newStream.Write(byteArray, 0, byteArray.Length);
+                newStream.Close();
                 try
                 {
                     HttpWebResponse wr = (HttpWebResponse)request.GetResponse();
@@ -838,6 +841,7 @@ namespace navonline
                 catch (WebException wex)
                 {
                     HttpWebResponse wres = (HttpWebResponse)wex.Response;
+                    if (wres == null) throw;
                     switch (wres.StatusCode)
                     {
                         case HttpStatusCode.BadRequest: //400
@@ -871,6 +875,7 @@ namespace navonline
             Stream receiveStream = wr.GetResponseStream();
             StreamReader readStream = new StreamReader(receiveStream, System.Text.Encoding.UTF8);
             string s = this.FormatXml(readStream.ReadToEnd());
+            readStream.Close();
             this.response = s;
             if (wr.StatusCode.ToString() == "OK")
             {
@@ -905,6 +910,13 @@ namespace navonline
                 {
                     System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(QueryInvoiceDataResponse));
                     this.invoice = (QueryInvoiceDataResponse)xs.Deserialize(new System.IO.StringReader(s));
+                    if (this.invoice.invoiceDataResult == null)
+                    {
+                        this.Invoicexml = String.Empty;
+                        this.InvoiceData = null;
+                        this.InvoiceData30 = null;
+                        return;
+                    }
                     string xx = string.Empty;
                     if (this.invoice.invoiceDataResult.compressedContentIndicator)
                     {
