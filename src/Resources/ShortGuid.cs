@@ -15,14 +15,12 @@ namespace navonline
 		private Guid _guid;
 		private string _value;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ShortGuid(string value)
 		{
             _value = value;
             _guid = Decode(value);
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ShortGuid(Guid guid)
 		{
             _value = Encode(guid);
@@ -34,9 +32,7 @@ namespace navonline
 		/// </summary>
 		public Guid Guid
 		{
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return _guid; }
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
 			{
                 if(value!=_guid)
@@ -52,9 +48,7 @@ namespace navonline
 		/// </summary>
 		public string Value
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return _value; }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
 			{
                 if(value!=_value)
@@ -68,7 +62,6 @@ namespace navonline
 		/// <summary>
 		/// Returns a base64 encoded string version of <see cref="Guid"/>.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override string ToString()
         {
             return _value;
@@ -78,7 +71,6 @@ namespace navonline
 		/// Indicates whether this instance and the specified object have the same underlying <see cref="Guid"/> value.
 		/// </summary>
 		/// <param name="obj">A <see cref="ShortGuid"/>, <see cref="Guid"/> or encoded string to compare to this instance.</param>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Equals(object obj)
         {
             if(obj is ShortGuid)
@@ -96,7 +88,6 @@ namespace navonline
         /// <summary>
         /// Returns the HashCode for underlying <see cref="Guid"/>.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
             return _guid.GetHashCode();
@@ -105,7 +96,6 @@ namespace navonline
 		/// <summary>
 		/// Initialises a new instance of the <see cref="ShortGuid"/> class.
 		/// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ShortGuid NewGuid()
 		{
 			return new ShortGuid(Guid.NewGuid());
@@ -115,7 +105,6 @@ namespace navonline
 		/// Encodes the given <see cref="string"/> as a base64 string that is 22 characters long.
 		/// </summary>
 		/// <param name="value">The <see cref="string"/> to encode.</param>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string Encode(string value)
         {
             Guid guid = new Guid(value);
@@ -126,7 +115,6 @@ namespace navonline
 		/// Encodes the given <see cref="Guid"/> as a base64 string that is 22 characters long.
 		/// </summary>
 		/// <param name="guid">The <see cref="Guid"/> to encode.</param>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string Encode(Guid guid)
 		{
             string encoded = Convert.ToBase64String(guid.ToByteArray());
@@ -140,7 +128,6 @@ namespace navonline
 		/// Decodes the given base64 string.
 		/// </summary>
 		/// <param name="value">The base64 encoded string of a <see cref="Guid"/>.</param>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Guid Decode(string value)
         {
             string decoded = value
@@ -155,7 +142,6 @@ namespace navonline
         /// </summary>
         /// <param name="x">The ShortGuid to compare with y.</param>
         /// <param name="y">The ShortGuid to compare with x.</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool operator ==(ShortGuid x, ShortGuid y)
         {
             if((object)x == null)
@@ -168,7 +154,6 @@ namespace navonline
         /// </summary>
         /// <param name="x">The ShortGuid to compare with y.</param>
         /// <param name="y">The ShortGuid to compare with x.</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool operator !=(ShortGuid x, ShortGuid y)
         {
             return !(x == y);
@@ -178,7 +163,6 @@ namespace navonline
         /// Implicitly converts the <see cref="ShortGuid"/> to it's string equivilent.
         /// </summary>
         /// <param name="shortGuid">The <see cref="ShortGuid"/> to convert.</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static implicit operator string(ShortGuid shortGuid)
         {
             return shortGuid._value;
@@ -188,7 +172,6 @@ namespace navonline
         /// Implicitly converts the <see cref="ShortGuid"/> to it's <see cref="Guid"/> equivilent.
         /// </summary>
         /// <param name="shortGuid">The <see cref="ShortGuid"/> to convert.</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static implicit operator Guid(ShortGuid shortGuid)
         {
             return shortGuid._guid;
@@ -198,7 +181,6 @@ namespace navonline
         /// Implicitly converts the string to a <see cref="ShortGuid"/>.
         /// </summary>
         /// <param name="shortGuid">The string to convert</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static implicit operator ShortGuid(string shortGuid)
         {
             return new ShortGuid(shortGuid);
@@ -208,7 +190,6 @@ namespace navonline
         /// Implicitly converts the <see cref="Guid"/> to a <see cref="ShortGuid"/>.
         /// </summary>
         /// <param name="guid">The <see cref="Guid"/> to convert</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static implicit operator ShortGuid(Guid guid)
         {
             return new ShortGuid(guid);

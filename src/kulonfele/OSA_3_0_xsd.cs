@@ -14,11 +14,9 @@ namespace navonline30 {
 		private LineType[] lineField;
 		
 		public bool mergedItemIndicator {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.mergedItemIndicatorField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.mergedItemIndicatorField = value;
 			}
@@ -26,11 +24,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute("line")]
 		public LineType[] line {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.lineField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.lineField = value;
 			}
@@ -100,11 +96,9 @@ namespace navonline30 {
 		private AdditionalDataType[] additionalInvoiceDataField;
 		
 		public InvoiceCategoryType invoiceCategory {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceCategoryField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceCategoryField = value;
 			}
@@ -112,11 +106,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="string")]
 		public string invoiceDeliveryDate {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDeliveryDateField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDeliveryDateField = value;
 			}
@@ -124,11 +116,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="date")]
 		public System.DateTime invoiceDeliveryPeriodStart {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDeliveryPeriodStartField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDeliveryPeriodStartField = value;
 			}
@@ -136,11 +126,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool invoiceDeliveryPeriodStartSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDeliveryPeriodStartFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDeliveryPeriodStartFieldSpecified = value;
 			}
@@ -148,11 +136,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="date")]
 		public System.DateTime invoiceDeliveryPeriodEnd {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDeliveryPeriodEndField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDeliveryPeriodEndField = value;
 			}
@@ -160,11 +146,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool invoiceDeliveryPeriodEndSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDeliveryPeriodEndFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDeliveryPeriodEndFieldSpecified = value;
 			}
@@ -172,11 +156,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="string")]
 		public string invoiceAccountingDeliveryDate {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceAccountingDeliveryDateField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceAccountingDeliveryDateField = value;
 			}
@@ -184,22 +166,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool invoiceAccountingDeliveryDateSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceAccountingDeliveryDateFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceAccountingDeliveryDateFieldSpecified = value;
 			}
 		}
 		
 		public bool periodicalSettlement {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.periodicalSettlementField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.periodicalSettlementField = value;
 			}
@@ -207,22 +185,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool periodicalSettlementSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.periodicalSettlementFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.periodicalSettlementFieldSpecified = value;
 			}
 		}
 		
 		public bool smallBusinessIndicator {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.smallBusinessIndicatorField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.smallBusinessIndicatorField = value;
 			}
@@ -230,44 +204,36 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool smallBusinessIndicatorSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.smallBusinessIndicatorFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.smallBusinessIndicatorFieldSpecified = value;
 			}
 		}
 		
 		public string currencyCode {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.currencyCodeField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.currencyCodeField = value;
 			}
 		}
 		
 		public string exchangeRate {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.exchangeRateField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.exchangeRateField = value;
 			}
 		}
 		
 		public bool utilitySettlementIndicator {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.utilitySettlementIndicatorField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.utilitySettlementIndicatorField = value;
 			}
@@ -275,22 +241,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool utilitySettlementIndicatorSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.utilitySettlementIndicatorFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.utilitySettlementIndicatorFieldSpecified = value;
 			}
 		}
 		
 		public bool selfBillingIndicator {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.selfBillingIndicatorField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.selfBillingIndicatorField = value;
 			}
@@ -298,22 +260,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool selfBillingIndicatorSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.selfBillingIndicatorFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.selfBillingIndicatorFieldSpecified = value;
 			}
 		}
 		
 		public PaymentMethodType paymentMethod {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.paymentMethodField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.paymentMethodField = value;
 			}
@@ -321,11 +279,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool paymentMethodSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.paymentMethodFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.paymentMethodFieldSpecified = value;
 			}
@@ -333,11 +289,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="string")]
 		public string paymentDate {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.paymentDateField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.paymentDateField = value;
 			}
@@ -345,22 +299,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool paymentDateSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.paymentDateFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.paymentDateFieldSpecified = value;
 			}
 		}
 		
 		public string cashAccountingIndicator {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.cashAccountingIndicatorField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.cashAccountingIndicatorField = value;
 			}
@@ -368,33 +318,27 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool cashAccountingIndicatorSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.cashAccountingIndicatorFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.cashAccountingIndicatorFieldSpecified = value;
 			}
 		}
 		
 		public InvoiceAppearanceType invoiceAppearance {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceAppearanceField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceAppearanceField = value;
 			}
 		}
 		
 		public ConventionalInvoiceInfoType conventionalInvoiceInfo {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.conventionalInvoiceInfoField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.conventionalInvoiceInfoField = value;
 			}
@@ -402,11 +346,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute("additionalInvoiceData")]
 		public AdditionalDataType[] additionalInvoiceData {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.additionalInvoiceDataField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.additionalInvoiceDataField = value;
 			}
@@ -430,44 +372,36 @@ namespace navonline30 {
 		private string fiscalRepresentativeBankAccountNumberField;
 		
 		public TaxNumberType fiscalRepresentativeTaxNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.fiscalRepresentativeTaxNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.fiscalRepresentativeTaxNumberField = value;
 			}
 		}
 		
 		public string fiscalRepresentativeName {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.fiscalRepresentativeNameField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.fiscalRepresentativeNameField = value;
 			}
 		}
 		
 		public AddressType fiscalRepresentativeAddress {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.fiscalRepresentativeAddressField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.fiscalRepresentativeAddressField = value;
 			}
 		}
 		
 		public string fiscalRepresentativeBankAccountNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.fiscalRepresentativeBankAccountNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.fiscalRepresentativeBankAccountNumberField = value;
 			}
@@ -491,11 +425,9 @@ namespace navonline30 {
 		[System.Xml.Serialization.XmlElementAttribute("thirdStateTaxId", typeof(string))]
 		[System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
 		public object Item {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.itemField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.itemField = value;
 			}
@@ -503,11 +435,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public ItemChoiceType ItemElementName {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.itemElementNameField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.itemElementNameField = value;
 			}
@@ -533,55 +463,45 @@ namespace navonline30 {
 		private string customerBankAccountNumberField;
 		
 		public CustomerVatStatusType customerVatStatus {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerVatStatusField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerVatStatusField = value;
 			}
 		}
 		
 		public CustomerVatDataType customerVatData {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerVatDataField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerVatDataField = value;
 			}
 		}
 		
 		public string customerName {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerNameField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerNameField = value;
 			}
 		}
 		
 		public AddressType customerAddress {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerAddressField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerAddressField = value;
 			}
 		}
 		
 		public string customerBankAccountNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerBankAccountNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerBankAccountNumberField = value;
 			}
@@ -615,77 +535,63 @@ namespace navonline30 {
 		private string exciseLicenceNumField;
 		
 		public TaxNumberType supplierTaxNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.supplierTaxNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.supplierTaxNumberField = value;
 			}
 		}
 		
 		public TaxNumberType groupMemberTaxNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.groupMemberTaxNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.groupMemberTaxNumberField = value;
 			}
 		}
 		
 		public string communityVatNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.communityVatNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.communityVatNumberField = value;
 			}
 		}
 		
 		public string supplierName {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.supplierNameField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.supplierNameField = value;
 			}
 		}
 		
 		public AddressType supplierAddress {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.supplierAddressField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.supplierAddressField = value;
 			}
 		}
 		
 		public string supplierBankAccountNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.supplierBankAccountNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.supplierBankAccountNumberField = value;
 			}
 		}
 		
 		public bool individualExemption {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.individualExemptionField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.individualExemptionField = value;
 			}
@@ -693,22 +599,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool individualExemptionSpecified {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.individualExemptionFieldSpecified;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.individualExemptionFieldSpecified = value;
 			}
 		}
 		
 		public string exciseLicenceNum {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.exciseLicenceNumField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.exciseLicenceNumField = value;
 			}
@@ -732,44 +634,36 @@ namespace navonline30 {
 		private InvoiceDetailType invoiceDetailField;
 		
 		public SupplierInfoType supplierInfo {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.supplierInfoField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.supplierInfoField = value;
 			}
 		}
 		
 		public CustomerInfoType customerInfo {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.customerInfoField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.customerInfoField = value;
 			}
 		}
 		
 		public FiscalRepresentativeType fiscalRepresentativeInfo {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.fiscalRepresentativeInfoField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.fiscalRepresentativeInfoField = value;
 			}
 		}
 		
 		public InvoiceDetailType invoiceDetail {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceDetailField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceDetailField = value;
 			}
@@ -802,11 +696,9 @@ namespace navonline30 {
 		private InvoiceMainType invoiceMainField;
 		
 		public string invoiceNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceNumberField = value;
 			}
@@ -814,22 +706,18 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(DataType="date")]
 		public System.DateTime invoiceIssueDate {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceIssueDateField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceIssueDateField = value;
 			}
 		}
 		
 		public InvoiceMainType invoiceMain {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceMainField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceMainField = value;
 			}
@@ -847,11 +735,9 @@ namespace navonline30 {
 		private InvoiceType invoiceField;
 		
 		public InvoiceType invoice {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceField = value;
 			}
@@ -871,22 +757,18 @@ namespace navonline30 {
 		private LinesType invoiceLinesField;
 		
 		public InvoiceHeadType invoiceHead {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceHeadField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceHeadField = value;
 			}
 		}
 		
 		public LinesType invoiceLines {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.invoiceLinesField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.invoiceLinesField = value;
 			}
@@ -912,55 +794,45 @@ namespace navonline30 {
 		private decimal unitPriceField;
 		
 		public string lineNumber {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.lineNumberField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.lineNumberField = value;
 			}
 		}
 		
 		public string lineDescription {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.lineDescriptionField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.lineDescriptionField = value;
 			}
 		}
 		
 		public decimal quantity {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.quantityField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.quantityField = value;
 			}
 		}
 		
 		public UnitOfMeasureType unitOfMeasure {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.unitOfMeasureField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.unitOfMeasureField = value;
 			}
 		}
 		
 		public decimal unitPrice {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.unitPriceField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.unitPriceField = value;
 			}
@@ -982,33 +854,27 @@ namespace navonline30 {
 		private string countyCodeField;
 		
 		public string taxpayerId {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.taxpayerIdField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.taxpayerIdField = value;
 			}
 		}
 		
 		public string vatCode {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.vatCodeField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.vatCodeField = value;
 			}
 		}
 		
 		public string countyCode {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.countyCodeField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.countyCodeField = value;
 			}
@@ -1035,11 +901,9 @@ namespace navonline30 {
 		private SimpleAddressType simpleAddressField;
 		
 		public SimpleAddressType simpleAddress {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.simpleAddressField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.simpleAddressField = value;
 			}
@@ -1063,44 +927,36 @@ namespace navonline30 {
 		private string additionalAddressDetailField;
 		
 		public string countryCode {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.countryCodeField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.countryCodeField = value;
 			}
 		}
 		
 		public string postalCode {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.postalCodeField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.postalCodeField = value;
 			}
 		}
 		
 		public string city {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.cityField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.cityField = value;
 			}
 		}
 		
 		public string additionalAddressDetail {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.additionalAddressDetailField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.additionalAddressDetailField = value;
 			}
@@ -1126,11 +982,9 @@ namespace navonline30 {
 		[System.Xml.Serialization.XmlElementAttribute("vatPercentage", typeof(decimal))]
 		[System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
 		public object Item {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.itemField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.itemField = value;
 			}
@@ -1138,11 +992,9 @@ namespace navonline30 {
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public ItemChoiceType2 ItemElementName {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.itemElementNameField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.itemElementNameField = value;
 			}
@@ -1162,22 +1014,18 @@ namespace navonline30 {
 		private string reasonField;
 		
 		public string @case {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.caseField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.caseField = value;
 			}
 		}
 		
 		public string reason {
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				return this.reasonField;
 			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				this.reasonField = value;
 			}
