@@ -523,7 +523,7 @@ namespace navonline
             rq.software.softwareOperation = this.softwareOperation;
             rq.invoiceNumberQuery = new QueryInvoiceCheckRequestInvoiceNumberQuery();
             rq.invoiceNumberQuery.invoiceNumber = bszam;
-            rq.invoiceNumberQuery.invoiceDirection = @bound;
+            rq.invoiceNumberQuery.invoiceDirection = bound;
             rq.invoiceNumberQuery.supplierTaxNumber = asz;
             System.Xml.XmlWriterSettings xmlsettings = new System.Xml.XmlWriterSettings();
             xmlsettings.Indent = true;
@@ -770,8 +770,7 @@ namespace navonline
                 memoryStream.Flush();
                 memoryStream.Position = 0;
                 StreamReader streamReader = new StreamReader(memoryStream);
-                string formattedXml = streamReader.ReadToEnd();
-                xmlString = formattedXml;
+                xmlString = streamReader.ReadToEnd();
                 memoryStream.Close();
                 xmlTextWriter.Close();
             }
@@ -803,14 +802,13 @@ namespace navonline
             try
             {
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-                string sb = xmlstring;
                 System.Net.HttpWebRequest request =(System.Net.HttpWebRequest)WebRequest.Create(uri);
                 request.Method = "POST";
                 request.Accept = "application/xml";
                 request.ContentType = "application/xml";
-                byte[] slen = System.Text.Encoding.UTF8.GetBytes(sb);
+                byte[] slen = System.Text.Encoding.UTF8.GetBytes(xmlstring);
                 request.ContentLength = slen.Length;
-                return this.GetResponse(request, sb,tip);         
+                return this.GetResponse(request, xmlstring,tip);         
             }
             catch (System.Exception ex)
             {
@@ -822,11 +820,11 @@ namespace navonline
         /// Válaszüzenet feldolgozása
         /// </summary>
         /// <param name="request">Web request</param>
-        /// <param name="sb">Szöveg, amit a posztban küldtünk</param>
+        /// <param name="xmlstring">Szöveg, amit a posztban küldtünk</param>
         /// <returns>Igaz, ha siker</returns>
-        private bool GetResponse(WebRequest request, string sb,short tip)
+        private bool GetResponse(WebRequest request, string xmlstring,short tip)
         {
-            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(sb);
+            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlstring);
             try
             {
                 Stream newStream = request.GetRequestStream();
@@ -871,7 +869,6 @@ namespace navonline
         /// <param name="tip">Művelettipus</param>
         private void ProcessStatusCode(HttpWebResponse wr,short tip)
         {
-            long contentLength = wr.ContentLength;
             Stream receiveStream = wr.GetResponseStream();
             StreamReader readStream = new StreamReader(receiveStream, System.Text.Encoding.UTF8);
             string s = this.FormatXml(readStream.ReadToEnd());
@@ -1021,17 +1018,17 @@ namespace navonline
         {
             try
             {
-                System.Security.Cryptography.Aes Key = new System.Security.Cryptography.AesManaged();
-                Key.Key = key;
-                Key.IV = new byte[16];
-                Key.Mode = System.Security.Cryptography.CipherMode.ECB;
-                Key.Padding = System.Security.Cryptography.PaddingMode.None;
-                System.Security.Cryptography.ICryptoTransform Transform;
+                System.Security.Cryptography.Aes aes = new System.Security.Cryptography.AesManaged();
+                aes.Key = key;
+                aes.IV = new byte[16];
+                aes.Mode = System.Security.Cryptography.CipherMode.ECB;
+                aes.Padding = System.Security.Cryptography.PaddingMode.None;
+                System.Security.Cryptography.ICryptoTransform transform;
                 if (doEncryption)
-                    Transform = Key.CreateEncryptor();
+                    transform = aes.CreateEncryptor();
                 else
-                    Transform = Key.CreateDecryptor();
-                return System.Text.Encoding.UTF8.GetString(Transform.TransformFinalBlock(message, 0, message.Length));
+                    transform = aes.CreateDecryptor();
+                return System.Text.Encoding.UTF8.GetString(transform.TransformFinalBlock(message, 0, message.Length));
             }
             catch (System.Exception)
             {
@@ -1065,9 +1062,7 @@ namespace navonline
         /// <returns>Ellenőrzőösszeg</returns>
         public static UInt32 GetCrc32(String s)
         {
-            DamienG.Security.Cryptography.navonline.Crc32 crc32 = new DamienG.Security.Cryptography.navonline.Crc32();
-            UInt32 ret = DamienG.Security.Cryptography.navonline.Crc32.Compute(System.Text.Encoding.ASCII.GetBytes(s));
-            return ret;
+            return DamienG.Security.Cryptography.navonline.Crc32.Compute(System.Text.Encoding.ASCII.GetBytes(s));
         }
 
         #endregion
@@ -1121,11 +1116,11 @@ namespace navonline
 		/// <summary>
         /// TESZOR azonosítő elem: EU-s séma
         /// </summary>
-        /// <param name="s00">Belsöben használt érték</param>
+        /// <param name="code">Belsöben használt érték</param>
         /// <returns>Számla XML értéke</returns>
-		public static ProductCodeCategoryType GetProductCodeCategoryType(string s00)
+		public static ProductCodeCategoryType GetProductCodeCategoryType(string code)
         {
-            switch (s00)
+            switch (code)
             {
                 case "AHK":
                     return ProductCodeCategoryType.AHK;
@@ -1154,11 +1149,11 @@ namespace navonline
 		/// <summary>
         /// TESZOR azonosítő elem: 3.0-ás séma
         /// </summary>
-        /// <param name="s00">Belsöben használt érték</param>
+        /// <param name="code">Belsöben használt érték</param>
         /// <returns>Számla XML értéke</returns>
-        public static navonline30.ProductCodeCategoryType GetProductCodeCategoryType30(string s00)
+        public static navonline30.ProductCodeCategoryType GetProductCodeCategoryType30(string code)
         {
-            switch (s00)
+            switch (code)
             {
                 case "AHK":
                     return navonline30.ProductCodeCategoryType.AHK;
@@ -1187,11 +1182,11 @@ namespace navonline
         /// <summary>
         /// Az alapegység mértékegysége
         /// </summary>
-        /// <param name="s00">Belső érték</param>
+        /// <param name="code">Belső érték</param>
         /// <returns>Mértékegység</returns>
-		public static UnitOfMeasureType GetUnitOfMeasureType(string s00)
+		public static UnitOfMeasureType GetUnitOfMeasureType(string code)
         {
-            switch (s00)
+            switch (code)
             {
                 case "CARTON":
                     return UnitOfMeasureType.CARTON;
@@ -1233,11 +1228,11 @@ namespace navonline
         /// <summary>
         /// Az alapegység mértékegysége 3.0 (navonline30) séma
         /// </summary>
-        /// <param name="s00">belsőben használt érték</param>
+        /// <param name="code">belsőben használt érték</param>
         /// <returns>Mértékegység</returns>
-        public static navonline30.UnitOfMeasureType GetUnitOfMeasureType30(string s00)
+        public static navonline30.UnitOfMeasureType GetUnitOfMeasureType30(string code)
         {
-            switch (s00)
+            switch (code)
             {
                 case "CARTON":
                     return navonline30.UnitOfMeasureType.CARTON;
